@@ -29,7 +29,7 @@ public static class CIBuildInfo {
 	public const string CI_BUILD_NAME = "b_gp_syvetix_road66";
 	
 	/// <summary>
-	/// The date/time when the build as run.
+	/// The date/time when the build was run.
 	/// </summary>
 	public const string BUILD_DATE = "2017-02-23 12:22:48 +02:00";
 }
